@@ -172,6 +172,126 @@ namespace GARRIMEX.NET.ZUGFeRD
     }
 
     /// <summary>
+    /// Common base of the ZUGFeRD elements
+    /// </summary>
+    public interface IElement
+    {
+    }
+
+    /// <summary>
+    /// Element holding a code
+    /// </summary>
+    public interface ICodeElement : IElement
+    {
+    }
+
+    /// <summary>
+    /// Element holding a text
+    /// </summary>
+    public interface ITextElement : IElement
+    {
+    }
+
+    /// <summary>
+    /// Element holding a number
+    /// </summary>
+    public interface INumericElement : IElement
+    {
+    }
+
+    /// <summary>
+    /// Amount
+    /// </summary>
+    public interface IAmount : IElement
+    {
+    }
+
+    /// <summary>
+    /// Trade party
+    /// </summary>
+    public interface ITradeParty : IElement
+    {
+    }
+
+    /// <summary>
+    /// Means of payment (BG-16)
+    /// </summary>
+    public interface IPaymentMeans : IElement
+    {
+    }
+
+    /// <summary>
+    /// Time period
+    /// </summary>
+    public interface ITimePeriod : IElement
+    {
+    }
+
+    /// <summary>
+    /// Surcharge/allowance
+    /// </summary>
+    public interface ITradeAllowanceCharge : IElement
+    {
+    }
+
+    /// <summary>
+    /// Service charge
+    /// </summary>
+    public interface ILogisticsServiceCharge : IElement
+    {
+    }
+
+    /// <summary>
+    /// Terms of payment
+    /// </summary>
+    public interface IPaymentTerms : IElement
+    {
+    }
+
+    /// <summary>
+    /// Accounting account
+    /// </summary>
+    public interface IAccountingAccount : IElement
+    {
+    }
+
+    /// <summary>
+    /// Amount summary (BG-22)
+    /// </summary>
+    public interface IMonetarySummation : IElement
+    {
+    }
+
+    /// <summary>
+    /// Agreement transaction data (BG-3)
+    /// </summary>
+    public interface ITradeAgreement : IElement
+    {
+    }
+
+    /// <summary>
+    /// Delivery transaction data (BG-13)
+    /// </summary>
+    public interface ITradeDelivery : IElement
+    {
+    }
+
+    /// <summary>
+    /// Position (BG-25)
+    /// </summary>
+    public interface ITradeLineItem : IElement
+    {
+    }
+
+    /// <summary>
+    /// Currency code (ISO 4217)
+    /// </summary>
+    public enum CurrCode3
+    {
+        CurrCode3_unk = 0,
+    }
+
+    /// <summary>
     /// Content code, e.g. EANCOM or EDIFACT. ZUGFeRD expects 5461041, 5461042 or 5461043.
     /// </summary>
     public enum cont_code

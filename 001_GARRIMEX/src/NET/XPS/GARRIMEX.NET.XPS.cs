@@ -1,0 +1,9 @@
+namespace GARRIMEX.NET.XPS
+{
+	using System;
+
+    public interface IImage : IDisposable
+    {
+    }
+
+}
