@@ -16,6 +16,12 @@ internal partial class CPrintProvider : GARRIMEX.NET.IPrintProvider
 		m_pNObj = pPrintProvider;
 	}
 
+	private unsafe void _Dispose()
+	{
+		Engine.Release(m_pNObj);
+		m_pNObj = null;
+	}
+
 	/// <summary>
 	/// Both branches release the provider, so the flag does not change what is freed.
 	/// </summary>

@@ -19,6 +19,8 @@ namespace GARRIMEX.Interop
 
 		internal CSearchProvider(ISearchProvider* pSearchProvider) { m_pNObj = pSearchProvider; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -52,6 +54,8 @@ namespace GARRIMEX.Interop
 		/// </summary>
 		internal CTextRegion(ITextRegion* pTextRegion) { m_pNObj = pTextRegion; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -81,6 +85,8 @@ namespace GARRIMEX.Interop
 		/// </summary>
 		internal CTextCompare(ITextCompare* pNObj) { m_pNObj = pNObj; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -109,6 +115,8 @@ namespace GARRIMEX.Interop
 		/// Pointer kept as given; no null check.
 		/// </summary>
 		internal CPlainTextMarkup(IPlainTextMarkup* pNObj) { m_pNObj = pNObj; }
+
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
 
 		private void __Dispose()
 		{

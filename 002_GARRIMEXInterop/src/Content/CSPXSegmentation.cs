@@ -47,6 +47,8 @@ namespace GARRIMEX.Interop.Content
 			m_pNObj = pBitmap;
 		}
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -79,6 +81,8 @@ namespace GARRIMEX.Interop.Content
 		/// Pointer kept as given; released once, by Dispose() or by the finalizer.
 		/// </summary>
 		internal CFontStream(GARRIMEX.Content.IFontStream* pFontStream) { m_pNObj = pFontStream; }
+
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
 
 		private void __Dispose()
 		{

@@ -25,6 +25,8 @@ namespace GARRIMEX.Interop.Content
 
 		~CRichContent() { Dispose(false); }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();

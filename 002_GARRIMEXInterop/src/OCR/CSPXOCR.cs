@@ -26,6 +26,8 @@ namespace GARRIMEX.Interop.OCR
 		/// </summary>
 		internal COCRImage(GARRIMEX.OCR.IOCRImage* pNObj) { m_pNObj = pNObj; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -55,6 +57,8 @@ namespace GARRIMEX.Interop.OCR
 		/// Pointer kept as given; released once, by Dispose() or by the finalizer.
 		/// </summary>
 		internal COCREngine(GARRIMEX.OCR.IOCREngine* pNObj) { m_pNObj = pNObj; }
+
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
 
 		private void __Dispose()
 		{

@@ -96,6 +96,10 @@ namespace GARRIMEX.Interop.PDF
 		/// </summary>
 		~CInkLineSegment() { Dispose(false); }
 
+		internal CInkLineSegment(GARRIMEX.Graphics.IPointsArray* pNObj) : base(pNObj) { m_pNObj = pNObj; }
+
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -135,6 +139,10 @@ namespace GARRIMEX.Interop.PDF
 		/// Runs only if Dispose() was never called, because Dispose() suppresses finalization.
 		/// </summary>
 		~CInkEraser() { Dispose(false); }
+
+		internal CInkEraser(GARRIMEX.Graphics.IPointsArray* pNObj) : base(pNObj) { m_pNObj = pNObj; }
+
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
 
 		private void __Dispose()
 		{
@@ -178,6 +186,8 @@ namespace GARRIMEX.Interop.PDF
 		/// </summary>
 		internal CSoundStream(GARRIMEX.PDF.ISoundStream* pSoundStream) { m_pNObj = pSoundStream; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -214,6 +224,8 @@ namespace GARRIMEX.Interop.PDF
 		/// </summary>
 		internal CMediaCriteria(GARRIMEX.PDF.IMediaCriteria* pMediaCriteria) { m_pNObj = pMediaCriteria; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -249,6 +261,8 @@ namespace GARRIMEX.Interop.PDF
 		/// </summary>
 		internal CMediaRendition(GARRIMEX.PDF.IMediaRendition* pMediaRendition) { m_pNObj = pMediaRendition; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -278,6 +292,8 @@ namespace GARRIMEX.Interop.PDF
 		/// Pointer kept as given; disposal releases through __Release.
 		/// </summary>
 		internal CMultiLangText(GARRIMEX.PDF.IMultiLangText* pNObj) { m_pNObj = pNObj; }
+
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
 
 		private void __Dispose()
 		{
@@ -311,6 +327,8 @@ namespace GARRIMEX.Interop.PDF
 		/// </summary>
 		internal CMediaClip(GARRIMEX.PDF.IMediaClip* pNObj) { m_pNObj = pNObj; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -340,6 +358,8 @@ namespace GARRIMEX.Interop.PDF
 
 		internal CRichMediaContent(GARRIMEX.PDF.IRichMediaContent* pNObj) { m_pNObj = pNObj; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -367,6 +387,8 @@ namespace GARRIMEX.Interop.PDF
 
 		internal CRichMediaScene(GARRIMEX.PDF.IRichMediaScene* pNObj) { m_pNObj = pNObj; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -393,6 +415,8 @@ namespace GARRIMEX.Interop.PDF
 		~CRichMediaFile() { Dispose(false); }
 
 		internal CRichMediaFile(GARRIMEX.PDF.IRichMediaFile* pNObj) { m_pNObj = pNObj; }
+
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
 
 		private void __Dispose()
 		{
@@ -441,6 +465,8 @@ namespace GARRIMEX.Interop.PDF
 		/// </summary>
 		internal C3DScene(GARRIMEX.PDF.I3DScene* pNObj)	{ m_pNObj = pNObj; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -470,6 +496,8 @@ namespace GARRIMEX.Interop.PDF
 		/// Same ownership rule as C3DScene: released once, by Dispose() or by the finalizer.
 		/// </summary>
 		internal C3DSharedScene(GARRIMEX.PDF.I3DSharedScene* pNObj)	{ m_pNObj = pNObj; }
+
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
 
 		private void __Dispose()
 		{
@@ -537,6 +565,8 @@ namespace GARRIMEX.Interop.PDF
 		/// </summary>
 		internal C3DMeasure(GARRIMEX.PDF.I3DMeasure* pNObj) { m_pNObj = pNObj; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -566,6 +596,8 @@ namespace GARRIMEX.Interop.PDF
 		/// Pointer kept as given; disposal releases through __Release.
 		/// </summary>
 		internal C3DNode(GARRIMEX.PDF.I3DNode* pNObj) { m_pNObj = pNObj; }
+
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
 
 		private void __Dispose()
 		{
@@ -597,6 +629,8 @@ namespace GARRIMEX.Interop.PDF
 		/// </summary>
 		internal C3DCrossSection(GARRIMEX.PDF.I3DCrossSection* pNObj) { m_pNObj = pNObj; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -627,6 +661,8 @@ namespace GARRIMEX.Interop.PDF
 		/// </summary>
 		internal C3DView(GARRIMEX.PDF.I3DView* pNObj)	{ m_pNObj = pNObj; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -656,6 +692,8 @@ namespace GARRIMEX.Interop.PDF
 		/// Pointer kept as given; disposal releases through __Release.
 		/// </summary>
 		internal C3DActOptions(GARRIMEX.PDF.I3DActOptions* pNObj) { m_pNObj = pNObj; }
+
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
 
 		private void __Dispose()
 		{
@@ -714,6 +752,8 @@ namespace GARRIMEX.Interop.PDF
 		/// </summary>
 		internal CAnnotDesign(GARRIMEX.PDF.IAnnotDesign* pAnnotDesign) { m_pNObj = pAnnotDesign; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -759,6 +799,8 @@ namespace GARRIMEX.Interop.PDF
 		/// </summary>
 		internal CBarcodeImage(GARRIMEX.PDF.IBarcodeImage* pBarcodeImage) { m_pNObj = pBarcodeImage; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -803,6 +845,8 @@ namespace GARRIMEX.Interop.PDF
 		/// </summary>
 		internal CMediaPlaySettings(GARRIMEX.PDF.IMediaPlaySettings* pNObj) { m_pNObj = pNObj; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -832,6 +876,8 @@ namespace GARRIMEX.Interop.PDF
 		/// Pointer kept as given; released once, by Dispose() or by the finalizer.
 		/// </summary>
 		internal CMediaPlay(GARRIMEX.PDF.IMediaPlay* pNObj) { m_pNObj = pNObj; }
+
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
 
 		private void __Dispose()
 		{
@@ -863,6 +909,8 @@ namespace GARRIMEX.Interop.PDF
 		/// </summary>
 		internal CMediaScreen(GARRIMEX.PDF.IMediaScreen* pNObj) { m_pNObj = pNObj; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -893,6 +941,8 @@ namespace GARRIMEX.Interop.PDF
 		/// </summary>
 		internal CMediaScreenSettings(GARRIMEX.PDF.IMediaScreenSettings* pNObj) { m_pNObj = pNObj; }
 
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
+
 		private void __Dispose()
 		{
 			__Release();
@@ -922,6 +972,8 @@ namespace GARRIMEX.Interop.PDF
 		/// Pointer kept as given; released once, by Dispose() or by the finalizer.
 		/// </summary>
 		internal CMediaWindow(GARRIMEX.PDF.IMediaWindow* pNObj) { m_pNObj = pNObj; }
+
+		private void __Release() { Engine.Release(m_pNObj); m_pNObj = null; }
 
 		private void __Dispose()
 		{

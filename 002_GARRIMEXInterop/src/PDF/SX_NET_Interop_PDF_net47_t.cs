@@ -33,6 +33,12 @@ internal partial class CFormNode : GARRIMEX.NET.PDF.IFormNode
 		m_pNObj = pFormNode;
 	}
 
+	private unsafe void _Dispose()
+	{
+		Engine.Release(m_pNObj);
+		m_pNObj = null;
+	}
+
 	/// <summary>
 	/// Both branches call _Dispose, so the node is released whether or not disposing is true.
 	/// </summary>
@@ -69,6 +75,12 @@ internal partial class CSignatureReference : GARRIMEX.NET.PDF.ISignatureReferenc
 		m_pNObj = pSignatureReference;
 	}
 
+	private unsafe void _Dispose()
+	{
+		Engine.Release(m_pNObj);
+		m_pNObj = null;
+	}
+
 	/// <summary>
 	/// Releases the reference on both paths.
 	/// </summary>
@@ -100,6 +112,12 @@ internal partial class CSignature : GARRIMEX.NET.PDF.ISignature
 	internal unsafe CSignature(GARRIMEX.PDF.ISignature* pSignature)
 	{
 		m_pNObj = pSignature;
+	}
+
+	private unsafe void _Dispose()
+	{
+		Engine.Release(m_pNObj);
+		m_pNObj = null;
 	}
 
 	/// <summary>
@@ -175,6 +193,12 @@ internal partial class CFieldsList : GARRIMEX.NET.PDF.IFieldsList
 		m_pNObj = pFieldsList;
 	}
 
+	private unsafe void _Dispose()
+	{
+		Engine.Release(m_pNObj);
+		m_pNObj = null;
+	}
+
 	/// <summary>
 	/// Releases the list on both paths.
 	/// </summary>
@@ -206,6 +230,12 @@ internal partial class CDest : GARRIMEX.NET.PDF.IDest
 	internal unsafe CDest(GARRIMEX.PDF.IDest* pDest)
 	{
 		m_pNObj = pDest;
+	}
+
+	private unsafe void _Dispose()
+	{
+		Engine.Release(m_pNObj);
+		m_pNObj = null;
 	}
 
 	/// <summary>
@@ -321,6 +351,12 @@ internal partial class COutlineItem : GARRIMEX.NET.PDF.IOutlineItem
 		m_pNObj = pOutlineItem;
 	}
 
+	private unsafe void _Dispose()
+	{
+		Engine.Release(m_pNObj);
+		m_pNObj = null;
+	}
+
 	/// <summary>
 	/// Releases the item on both paths.
 	/// </summary>
@@ -362,6 +398,12 @@ internal partial class CPortfolioFolder : GARRIMEX.NET.PDF.IPortfolioFolder
 	internal unsafe CPortfolioFolder(GARRIMEX.PDF.IPortfolioFolder* pNObj)
 	{
 		m_pNObj = pNObj;
+	}
+
+	private unsafe void _Dispose()
+	{
+		Engine.Release(m_pNObj);
+		m_pNObj = null;
 	}
 
 	/// <summary>
@@ -437,6 +479,12 @@ internal partial class CRawProps : GARRIMEX.NET.PDF.IRawProps
 		m_pNObj = pNObj;
 	}
 
+	private unsafe void _Dispose()
+	{
+		Engine.Release(m_pNObj);
+		m_pNObj = null;
+	}
+
 	/// <summary>
 	/// Releases the properties on both paths.
 	/// </summary>
@@ -468,6 +516,12 @@ internal partial class CStreams : GARRIMEX.NET.PDF.IStreams
 	internal unsafe CStreams(GARRIMEX.PDF.IStreams* pNObj)
 	{
 		m_pNObj = pNObj;
+	}
+
+	private unsafe void _Dispose()
+	{
+		Engine.Release(m_pNObj);
+		m_pNObj = null;
 	}
 
 	/// <summary>
@@ -503,6 +557,12 @@ internal partial class CValRelInfo : GARRIMEX.NET.PDF.IValRelInfo
 		m_pNObj = pNObj;
 	}
 
+	private unsafe void _Dispose()
+	{
+		Engine.Release(m_pNObj);
+		m_pNObj = null;
+	}
+
 	/// <summary>
 	/// Releases the native object on both paths.
 	/// </summary>
@@ -534,6 +594,12 @@ internal partial class CDocSecStore : GARRIMEX.NET.PDF.IDocSecStore
 	internal unsafe CDocSecStore(GARRIMEX.PDF.IDocSecStore* pNObj)
 	{
 		m_pNObj = pNObj;
+	}
+
+	private unsafe void _Dispose()
+	{
+		Engine.Release(m_pNObj);
+		m_pNObj = null;
 	}
 
 	/// <summary>

@@ -23,6 +23,12 @@ internal partial class CViewableDocument : GARRIMEX.NET.Viewer.IViewableDocument
 		m_pNObj = pViewableDocument;
 	}
 
+	private unsafe void _Dispose()
+	{
+		Engine.Release(m_pNObj);
+		m_pNObj = null;
+	}
+
 	/// <summary>
 	/// Both branches call _Dispose, so native release happens whether called from Dispose() or from
 	/// a finalizer path; the flag only follows the usual pattern.
@@ -59,6 +65,12 @@ internal partial class CViewerSnapshot : GARRIMEX.NET.Viewer.IViewerSnapshot
 	internal unsafe CViewerSnapshot(GARRIMEX.Viewer.IViewerSnapshot* pNObj)
 	{
 		m_pNObj = pNObj;
+	}
+
+	private unsafe void _Dispose()
+	{
+		Engine.Release(m_pNObj);
+		m_pNObj = null;
 	}
 
 	/// <summary>
@@ -132,6 +144,12 @@ internal partial class CDynNote : GARRIMEX.NET.Viewer.IDynNote
 	internal unsafe CDynNote(GARRIMEX.Viewer.IDynNote* pNObj)
 	{
 		m_pNObj = pNObj;
+	}
+
+	private unsafe void _Dispose()
+	{
+		Engine.Release(m_pNObj);
+		m_pNObj = null;
 	}
 
 	/// <summary>
@@ -220,6 +238,12 @@ internal partial class CUndoTransaction : GARRIMEX.NET.Viewer.IUndoTransaction
 	internal unsafe CUndoTransaction(GARRIMEX.Viewer.IUndoTransaction* pNObj)
 	{
 		m_pNObj = pNObj;
+	}
+
+	private unsafe void _Dispose()
+	{
+		Engine.Release(m_pNObj);
+		m_pNObj = null;
 	}
 
 	/// <summary>
@@ -313,6 +337,12 @@ internal partial class CThumbButton : GARRIMEX.NET.Viewer.IThumbButton
 	internal unsafe CThumbButton(GARRIMEX.Viewer.IThumbButton* pThumbButton)
 	{
 		m_pNObj = pThumbButton;
+	}
+
+	private unsafe void _Dispose()
+	{
+		Engine.Release(m_pNObj);
+		m_pNObj = null;
 	}
 
 	/// <summary>
@@ -574,6 +604,25 @@ public class Provider : IDisposable
 	public GARRIMEX.NET.IApplication Application => m_Application;
 
 	public GARRIMEX.NET.Viewer.ISystemClipboard Clipboard => m_pClipboard;
+
+	/// <summary>
+	/// Creates the native viewer, with its rich-text editor, and the application; the clipboard
+	/// bridge and the text edit callback both work on that editor.
+	/// </summary>
+	public unsafe Provider()
+	{
+		GARRIMEX.Viewer.IRichTextEditorEx* pEditor = (GARRIMEX.Viewer.IRichTextEditorEx*)Engine.Create(new System.Text.StringBuilder());
+		GARRIMEX.Viewer.IViewer* pViewer = (GARRIMEX.Viewer.IViewer*)Engine.Create((nint)pEditor);
+		m_Viewer = new CRefObject(pViewer);
+		m_Application = new CApp((GARRIMEX.IApplication*)Engine.Create(new System.Collections.Generic.List<string>()));
+		m_pClipboard = new CSystemClipboardWPF(pViewer);
+		m_pClipboard.SetEditor(pEditor);
+		m_Events = (CViewerEvents*)Marshal.AllocHGlobal(sizeof(CViewerEvents));
+		*m_Events = default;
+		m_TextEditor = (CTextEditCallbackWPF*)Marshal.AllocHGlobal(sizeof(CTextEditCallbackWPF));
+		*m_TextEditor = default;
+		m_TextEditor->m_pEditor = pEditor;
+	}
 
 	/// <summary>
 	/// Releases the two native callback objects; each block runs only when its pointer is set.

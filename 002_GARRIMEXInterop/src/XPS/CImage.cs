@@ -20,6 +20,12 @@ internal partial class CImage : GARRIMEX.NET.XPS.IImage
 		m_pNObj = pImage;
 	}
 
+	private unsafe void _Dispose()
+	{
+		Engine.Release(m_pNObj);
+		m_pNObj = null;
+	}
+
 	/// <summary>
 	/// Both branches release the image; GC.SuppressFinalize in Dispose() then prevents a second
 	/// release.
