@@ -579,7 +579,7 @@ namespace GARRIMEX.NET.ZUGFeRD
         ref_code_POR = 5263186,
         ref_code_PP = 20560,
         ref_code_TIN = 5523790,
-        ref_code_VM = 22094,
+        ref_code_VM = 22093,
     }
 
     /// <summary>
