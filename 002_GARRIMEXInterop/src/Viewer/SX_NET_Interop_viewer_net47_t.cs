@@ -637,6 +637,7 @@ public class Provider : IDisposable
 			Module1.DestructTextEditCallback((CTextEditCallback*)((nint)pvAddr + 4));
 			// The size passed must match the 8-byte allocation.
 			Module1.@delete((void*)pvAddr, 8u);
+			m_Events = null;
 		}
 		if (m_TextEditor != null)
 		{
@@ -646,6 +647,7 @@ public class Provider : IDisposable
 			Module1.DestructTextEditCallbackWPF((GARRIMEX.CTextEditCallbackWPF*)((nint)pvAddr2 + 8));
 			// Frees the 12-byte block after its inner callback has been destroyed.
 			Module1.@delete((void*)pvAddr2, 12u);
+			m_TextEditor = null;
 		}
 	}
 
