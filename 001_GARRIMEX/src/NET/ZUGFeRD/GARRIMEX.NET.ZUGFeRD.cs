@@ -319,8 +319,8 @@ namespace GARRIMEX.NET.ZUGFeRD
         datetime_code_unk = 0,
 
         /// <summary>
-        /// Packed as ASCII like the other code lists, taking the last three characters of the
-        /// format name. For example, 0x313032 is 3223602.
+        /// Packed as ASCII like the other code lists, from the format's code: CCYYMMDD is 102,
+        /// CCYYMM 610 and CCYYWW 616. For example, 0x313032 is 3223602.
         /// </summary>
         datetime_code_CCYYMMDD = 3223602,
         datetime_code_CCYYMM = 3551536,
