@@ -17,73 +17,73 @@ namespace GARRIMEX.ZUGFeRD {
         /// <summary>
         /// The only state is the native handle value. This struct carries no managed ownership.
         /// </summary>
-        long ctl;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IAmount
     {
-        long crz;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IChainConsignment
     {
-        long ctc;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IChainEvent
     {
-        long ctd;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ICodeElement
     {
-        long csa;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ICommunication
     {
-        long cub;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IContentCode
     {
-        long css;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ICreditorAccount
     {
-        long csg;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ICreditorInstitution
     {
-        long csh;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IDateTime
     {
-        long csb;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IDebtorAccount
     {
-        long csi;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IDebtorInstitution
     {
-        long csj;
+        long handle;
     }
 
     /// <summary>
@@ -93,289 +93,289 @@ namespace GARRIMEX.ZUGFeRD {
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IElement
     {
-        long crw;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IGlobalID
     {
-        long csz;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IHeader
     {
-        long csm;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IIDElement
     {
-        long csc;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IInvoice
     {
-        long cuc;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IInvoiceDocument
     {
-        long cyx;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IInvoiceStream
     {
-        long cud;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ILanguageID
     {
-        long csl;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ILineDocument
     {
-        long csk;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ILogisticsServiceCharge
     {
-        long csn;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ILogisticsTransportMovement
     {
-        long csq;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IMeasuredQuantity
     {
-        long csd;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IMonetarySummation
     {
-        long cty;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct INote
     {
-        long cst;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct INumericElement
     {
-        long cry;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IPaymentDiscountTerms
     {
-        long cts;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IPaymentMeans
     {
-        long ctz;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IPaymentPenaltyTerms
     {
-        long ctt;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IPaymentTerms
     {
-        long ctu;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IProductCharacteristic
     {
-        long csv;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IProductCharacteristicCode
     {
-        long csu;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IProductClassification
     {
-        long csx;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IProductClassificationCode
     {
-        long csw;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IProfileElement
     {
-        long crx;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IQuantity
     {
-        long cse;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IReferencedDocument
     {
-        long csy;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IReferencedProduct
     {
-        long cta;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IShipmentID
     {
-        long csp;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ISubjectCode
     {
-        long csr;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITaxID
     {
-        long ctj;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITaxRegistration
     {
-        long ctk;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITextElement
     {
-        long csf;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITimePeriod
     {
-        long ctb;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITradeAddress
     {
-        long ctm;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITradeAgreement
     {
-        long cte;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITradeAllowanceCharge
     {
-        long ctn;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITradeContact
     {
-        long cto;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITradeCountry
     {
-        long ctp;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITradeDelivery
     {
-        long ctf;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITradeDeliveryTerms
     {
-        long ctq;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITradeLineItem
     {
-        long ctg;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITradeParty
     {
-        long ctr;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITradePrice
     {
-        long ctv;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITradeProduct
     {
-        long ctw;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITradeSettlement
     {
-        long cth;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITradeTax
     {
-        long cua;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITradeTransaction
     {
-        long cti;
+        long handle;
     }
 
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct ITransportCode
     {
-        long cso;
+        long handle;
     }
 
     /// <summary>
@@ -384,7 +384,7 @@ namespace GARRIMEX.ZUGFeRD {
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IValidationMessage
     {
-        long cue;
+        long handle;
     }
 
     /// <summary>
@@ -393,7 +393,7 @@ namespace GARRIMEX.ZUGFeRD {
     [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
     struct IValidationStatus
     {
-        long dfr;
+        long handle;
     }
 
     #endregion
