@@ -453,17 +453,8 @@ internal class CSystemClipboard : GARRIMEX.NET.Viewer.ISystemClipboard
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal bool IsTextAvailable()
 	{
-		int result;
 		// Unicode text is checked first, then plain text; either format counts as available.
-		if (!Clipboard.ContainsText(TextDataFormat.UnicodeText) && !Clipboard.ContainsText(TextDataFormat.Text))
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return (byte)result != 0;
+		return Clipboard.ContainsText(TextDataFormat.UnicodeText) || Clipboard.ContainsText(TextDataFormat.Text);
 	}
 
 	/// <summary>
@@ -540,16 +531,7 @@ internal class CSystemClipboardWPF : GARRIMEX.NET.Viewer.ISystemClipboard
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal bool IsTextAvailable()
 	{
-		int result;
-		if (!System.Windows.Clipboard.ContainsText(System.Windows.TextDataFormat.UnicodeText) && !System.Windows.Clipboard.ContainsText(System.Windows.TextDataFormat.Text))
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return (byte)result != 0;
+		return System.Windows.Clipboard.ContainsText(System.Windows.TextDataFormat.UnicodeText) || System.Windows.Clipboard.ContainsText(System.Windows.TextDataFormat.Text);
 	}
 
 	internal void RefreshClipboard()
@@ -631,22 +613,20 @@ public class Provider : IDisposable
 	{
 		if (m_Events != null)
 		{
-			CViewerEvents* pvAddr = m_Events;
 			// The text edit callback lives 4 bytes into the 8-byte events object, so it is
 			// destroyed in place before the block is freed.
-			Module1.DestructTextEditCallback((CTextEditCallback*)((nint)pvAddr + 4));
+			Module1.DestructTextEditCallback((CTextEditCallback*)((nint)m_Events + 4));
 			// The size passed must match the 8-byte allocation.
-			Module1.@delete((void*)pvAddr, 8u);
+			Module1.@delete(m_Events, 8u);
 			m_Events = null;
 		}
 		if (m_TextEditor != null)
 		{
-			CTextEditCallbackWPF* pvAddr2 = m_TextEditor;
 			// Here the callback lives 8 bytes into a 12-byte block; offset and size must change
 			// together if the layout changes.
-			Module1.DestructTextEditCallbackWPF((GARRIMEX.CTextEditCallbackWPF*)((nint)pvAddr2 + 8));
+			Module1.DestructTextEditCallbackWPF((GARRIMEX.CTextEditCallbackWPF*)((nint)m_TextEditor + 8));
 			// Frees the 12-byte block after its inner callback has been destroyed.
-			Module1.@delete((void*)pvAddr2, 12u);
+			Module1.@delete(m_TextEditor, 12u);
 			m_TextEditor = null;
 		}
 	}
@@ -664,10 +644,9 @@ public class Provider : IDisposable
 	/// </summary>
 	public void WriteToLog(string szRecord, uint Level)
 	{
-		GARRIMEX.NET.IApplication obj = m_Application;
-		if (obj != null)
+		if (m_Application != null)
 		{
-			((CApp)obj).WriteToLog(szRecord, Level);
+			((CApp)m_Application).WriteToLog(szRecord, Level);
 		}
 	}
 
