@@ -615,18 +615,18 @@ public class Provider : IDisposable
 		{
 			// The text edit callback lives 4 bytes into the 8-byte events object, so it is
 			// destroyed in place before the block is freed.
-			Module1.DestructTextEditCallback((CTextEditCallback*)((nint)m_Events + 4));
+			NativeMethods.DestructTextEditCallback((CTextEditCallback*)((nint)m_Events + 4));
 			// The size passed must match the 8-byte allocation.
-			Module1.@delete(m_Events, 8u);
+			NativeMethods.@delete(m_Events, 8u);
 			m_Events = null;
 		}
 		if (m_TextEditor != null)
 		{
 			// Here the callback lives 8 bytes into a 12-byte block; offset and size must change
 			// together if the layout changes.
-			Module1.DestructTextEditCallbackWPF((GARRIMEX.CTextEditCallbackWPF*)((nint)m_TextEditor + 8));
+			NativeMethods.DestructTextEditCallbackWPF((GARRIMEX.CTextEditCallbackWPF*)((nint)m_TextEditor + 8));
 			// Frees the 12-byte block after its inner callback has been destroyed.
-			Module1.@delete(m_TextEditor, 12u);
+			NativeMethods.@delete(m_TextEditor, 12u);
 			m_TextEditor = null;
 		}
 	}
@@ -636,7 +636,7 @@ public class Provider : IDisposable
 	/// </summary>
 	public unsafe void InsertText(string szText)
 	{
-		Module1.InsertEditorText(m_TextEditor, szText);
+		NativeMethods.InsertEditorText(m_TextEditor, szText);
 	}
 
 	/// <summary>

@@ -6,7 +6,7 @@ namespace GARRIMEX.Interop;
 /// <summary>
 /// The module's native functions that Provider calls.
 /// </summary>
-internal static unsafe class Module1
+internal static unsafe class NativeMethods
 {
 	/// <summary>
 	/// Frees a native block of uSize bytes.
